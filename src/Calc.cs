@@ -89,18 +89,17 @@ public class Calc
         int form2 = team.listTeam[team2].form;
 
         team.listTeam[team1].matchPlayer = new List<int>();
-        // Only the first 11 entries of playerList have yellowMatch reset, whereas the chosen
-        // players come from playerActive for the current form.
+        // yellowMatch is reset for the eleven chosen players of the current form.
         for (int i = 0; i < 11; i++)
         {
             team.listTeam[team1].matchPlayer.Add(team.listTeam[team1].playerActive[form1,i]);
-            team.listTeam[team1].playerList[ i ].yellowMatch = 0;
+            team.listTeam[team1].playerList[team.listTeam[team1].playerActive[form1, i]].yellowMatch = 0;
         }
         team.listTeam[team2].matchPlayer = new List<int>();
         for (int i = 0; i < 11; i++)
         {
             team.listTeam[team2].matchPlayer.Add(team.listTeam[team2].playerActive[form2, i]);
-            team.listTeam[team2].playerList[ i ].yellowMatch = 0;
+            team.listTeam[team2].playerList[team.listTeam[team2].playerActive[form2, i]].yellowMatch = 0;
         }
 
         // In a group match the winner's PlayerGoal runs first; the order only changes the sequence

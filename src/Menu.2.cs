@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Assets.Scripts;
 
 
 
@@ -817,25 +816,24 @@ public partial class Menu : MonoBehaviour
 			GUI.Label (new Rect (0, height - 2.5f * iFontSize, width, iFontSize * 0.5f), string.Empty, myStyle);
 
 			if (GUI.Button (new Rect (width * 0.03f, height - 2 * iFontSize, width - 0.06f * width, iFontSize), Data.btnLabel [93, language], myStyleBtn)) {
-				// The shared text is built line by line from the same coachData indices as the
-				// labels above. Its labels come partly from different btnLabel entries than the
-				// on-screen rows.
+				// The shared text is built line by line from the same coachData indices and labels
+				// as the rows above.
 				string msg = string.Empty;
 				msg+=Data.btnLabel [97, language] + ": " + Data.userID + "\n";
 				msg+=Data.btnLabel [51, language] + ": " + Data.curCoach + "\n";
 				msg+=Data.btnLabel [80, language] + ": " + Data.coachData [0] + "\n";
 				msg+=Data.btnLabel [81, language] + ": " + Data.coachData [1] + "\n";
-				msg+=Data.btnLabel [15, language] + ": " + Data.coachData [2] + "\n";
-				msg+=Data.btnLabel [16, language] + ": " + Data.coachData [3] + "\n";
-				msg+=Data.btnLabel [17, language] + ": " + Data.coachData [4] + "\n";
-				msg+=Data.btnLabel [18, language] + ": " + Data.coachData [5] + "\n";
+				msg+=Data.btnLabel [127, language] + ": " + Data.coachData [2] + "\n";
+				msg+=Data.btnLabel [128, language] + ": " + Data.coachData [3] + "\n";
+				msg+=Data.btnLabel [16, language] + ": " + Data.coachData [4] + "\n";
+				msg+=Data.btnLabel [17, language] + ": " + Data.coachData [5] + "\n";
 				msg+=Data.btnLabel [87, language] + " 1: " + Data.coachData [6] + "\n";
 				msg+=Data.btnLabel [87, language] + " 2: " + Data.coachData [7] + "\n";
 				msg+=Data.btnLabel [87, language] + " 3: " + Data.coachData [8] + "\n";
 				msg+=Data.btnLabel [87, language] + " 4: " + Data.coachData [9] + "\n";
-				msg+=Data.btnLabel [82, language] + ": "+ Data.coachData [10]+" | "+Data.coachData [11]+" | "+Data.coachData [12]+"\n";
-				msg+=Data.btnLabel [84, language] + ": "+ Data.coachData [13]+" | "+Data.coachData [14]+" | "+Data.coachData [15]+"\n";
-				msg+=Data.btnLabel [85, language] + ": "+ Data.coachData [16]+" | "+Data.coachData [17]+" | "+Data.coachData [18]+"\n";
+				msg+=Data.btnLabel [84, language] + ": "+ Data.coachData [10]+" | "+Data.coachData [11]+" | "+Data.coachData [12]+"\n";
+				msg+=Data.btnLabel [85, language] + ": "+ Data.coachData [13]+" | "+Data.coachData [14]+" | "+Data.coachData [15]+"\n";
+				msg+=Data.btnLabel [86, language] + ": "+ Data.coachData [16]+" | "+Data.coachData [17]+" | "+Data.coachData [18]+"\n";
 				msg+=Data.btnLabel [83, language] + ": " + Data.punkte + "\n";
 				ShareText (msg);
 			}
@@ -1040,7 +1038,7 @@ public partial class Menu : MonoBehaviour
 			} else {
 				// Group fixtures are found by scanning for the row whose matchday and in-day index
 				// equal those of the current match.
-				for (int i = 0; i < Data.sptMatch.Length; i++) {
+				for (int i = 0; i < Data.sptMatch.GetLength (0); i++) {
 					if (Data.sptMatch [i, 0] == sptPara -1 && Data.sptMatch [i, 1] == curMatch [2]) {
 						terminIndex = i;
 						break;
@@ -1296,11 +1294,11 @@ public partial class Menu : MonoBehaviour
 				if (curMatch [0] != -1) {
 					string label = ((spt + 1)) + ". " + Data.btnLabel [7, language];
 					if (spt == 3)
-						label = Data.btnLabel [18, language];
-					else if (spt == 4)
 						label = Data.btnLabel [17, language];
-					else if (spt == 5)
+					else if (spt == 4)
 						label = Data.btnLabel [16, language];
+					else if (spt == 5)
+						label = Data.btnLabel [curMatch [2] == 0 ? 15 : 126, language];
 					else if (spt == 6)
 						label = Data.btnLabel [15, language];
 					if (emModus == 2) {
@@ -1930,9 +1928,9 @@ public partial class Menu : MonoBehaviour
 					asAtmo.Stop ();
 
 			}	
-			// The trophy overlay appears only after the final's last half (sptPara 7) and until it
-			// is tapped. The sound plays once, because winSound is cleared.
-			if (winShow && hz == 6 && sptPara == 7) {
+			// The trophy overlay appears once the final (day 6, its first match) has ended, and until
+			// it is tapped. The sound plays once, because winSound is cleared.
+			if (winShow && hz == 6 && sptPara == 6 && curMatch [2] == 0) {
 				if (fx && winSound) {
 					startFinalCnt = startPosFinal.Length - 1;
 					winSound = false;
@@ -2310,13 +2308,13 @@ public partial class Menu : MonoBehaviour
 			if (GUI.Button (new Rect (width * 0.03f, height - iFontSize, width - 0.06f * width, iFontSize), Data.btnLabel [0, language], myStyleBtn)) {
 				string tmp = string.Empty;
 				// Saves all 16 × 18 = 288 players as "name|number#" records. A number that does
-				// not parse leaves the stored shirt number unchanged.
+				// not parse leaves the shirt number unchanged, and that kept number is saved.
 				for (int i = 0; i < 288; i++) {
-					tmp += Data.playerNameList [i, 0] + "|" + Data.playerNameList [i, 1] + "#";
 					Data.playerName [i] = Data.playerNameList [i, 0];
 					int parsedNr;
 					if (int.TryParse (Data.playerNameList [i, 1], out parsedNr))
 						Data.playerData [i, 1] = parsedNr;
+					tmp += Data.playerNameList [i, 0] + "|" + Data.playerData [i, 1] + "#";
 
 				}	
 				PlayerPrefs.SetString ("PlayerName", tmp);

@@ -86,13 +86,13 @@ public class Statistik
 		int cntList = listStatInfo[menu.spt].Count;
 		int stadionTemp = 0;
 		int zahl = 0;
-		// spt 5 uses row 0, spt 4 uses row 1 + count and spt 3 uses row 3 + count, so with one
-		// match stored, spt 4 reads row 2. The stadium is the third '|'-separated field.
+		// spt 5 uses row 0 + count, spt 4 row 2 + count and spt 3 row 4 + count, the finalTermin
+		// layout. The stadium is the third '|'-separated field.
 		if(menu.spt > 2) // finalrunde
 		{
-			if(menu.spt == 5) zahl = 0;
-			else if(menu.spt == 4) zahl = 1 + cntList;
-			else if(menu.spt == 3) zahl = 3 + cntList;
+			if(menu.spt == 5) zahl = 0 + cntList;
+			else if(menu.spt == 4) zahl = 2 + cntList;
+			else if(menu.spt == 3) zahl = 4 + cntList;
 			string[] sVertrag = Data.finalTermin[zahl,0].Split(new char[]{'|'});
 			stadionTemp = int.Parse(sVertrag[2]);
 		}
