@@ -4,8 +4,11 @@
  * Random, in English unless a test asks otherwise; then it presses buttons by their text.
  */
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using UnityEngine;
 using Xunit;
 
@@ -14,6 +17,12 @@ using Xunit;
 public static class Play
 {
 	public static string dataPath;
+	// Data as the program starts with it, taken before any test plays.
+	private static readonly Dictionary<System.Reflection.FieldInfo, object> pristine = typeof(Data).GetFields().ToDictionary(f => f, f => Copy(f.GetValue(null)));
+	// Where the game's web requests go: a closed port unless a test starts the server stand-in.
+	public static string redirect = "http://127.0.0.1:9";
+	// What the game and the stand-ins printed since the last start.
+	public static StringWriter output;
 
 	public static Menu Start(bool pro = false, int seed = 1, string lang = "en_US.UTF-8", bool keepData = false)
 	{
@@ -23,11 +32,55 @@ public static class Play
 		}
 		Environment.SetEnvironmentVariable("PERSISTENT_DATA_PATH", dataPath);
 		Environment.SetEnvironmentVariable("LANG", lang);
-		typeof(Data).TypeInitializer.Invoke(null, null);
+		Environment.SetEnvironmentVariable("WWW_REDIRECT", redirect);
+		output = new StringWriter();
+		Console.SetOut(output);
+		foreach (KeyValuePair<System.Reflection.FieldInfo, object> field in pristine)
+		{
+			field.Key.SetValue(null, Copy(field.Value));
+		}
 		UnityEngine.Random.InitState(seed);
 		Menu menu = Host.BuildScene(pro);
 		Host.Run(2);
 		return menu;
+	}
+
+	private static object Copy(object value)
+	{
+		Array array = value as Array;
+		if (array == null)
+		{
+			return value;
+		}
+		Array copy = (Array)array.Clone();
+		if (copy is object[] items)
+		{
+			for (int i = 0; i < items.Length; i++)
+			{
+				items[i] = Copy(items[i]);
+			}
+		}
+		return copy;
+	}
+
+	public static HighScoreServer.Server StartServer()
+	{
+		TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+		probe.Start();
+		int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+		probe.Stop();
+		HighScoreServer.Server server = new HighScoreServer.Server(port);
+		server.Start();
+		redirect = "http://127.0.0.1:" + port;
+		Environment.SetEnvironmentVariable("WWW_REDIRECT", redirect);
+		return server;
+	}
+
+	public static void StopServer(HighScoreServer.Server server)
+	{
+		server.Stop();
+		redirect = "http://127.0.0.1:9";
+		Environment.SetEnvironmentVariable("WWW_REDIRECT", redirect);
 	}
 
 	public static string Label(int index)
@@ -38,6 +91,11 @@ public static class Play
 	public static void Click(string text)
 	{
 		Assert.True(Host.Do("click " + text), "no button " + text + " on screen " + Host.menu.status);
+	}
+
+	public static void ClickAt(int index)
+	{
+		Assert.True(Host.Do("click " + index), "no button " + index + " on screen " + Host.menu.status);
 	}
 
 	public static void Type(string text)
@@ -74,12 +132,33 @@ public static class Play
 	/// </summary>
 	public static void KickOff()
 	{
-		Click(Engine.widgets.First(w => w.kind == "Button" && w.text.EndsWith(Label(7)) || w.text == Label(17) || w.text == Label(16) || w.text == Label(15) || w.text == Label(126) || w.text == Label(112)).text);
+		Assert.Equal(0, Host.menu.status);
+		ClickAt(7);
 		SkipTutorial();
 		Click(Label(24));
 		SkipTutorial();
 		Click(Label(22));
 		Click(Label(23));
+	}
+
+	/// <summary>
+	/// Settings: the ticker speed from 0.5 s to 0 s, so a live match runs in a few hundred frames.
+	/// </summary>
+	public static void FastTicker()
+	{
+		Click(Label(6));
+		ClickAt(6);
+		ClickAt(6);
+		Click(Label(0));
+	}
+
+	public static void RunUntil(Func<bool> done)
+	{
+		for (int i = 0; i < 20000 && !done(); i++)
+		{
+			Host.Run(1);
+		}
+		Assert.True(done());
 	}
 
 	public static void SkipTutorial()
