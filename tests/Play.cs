@@ -98,6 +98,23 @@ public static class Play
 		Assert.True(Host.Do("click " + index), "no button " + index + " on screen " + Host.menu.status);
 	}
 
+	/// <summary>
+	/// The replay or fixture-card buttons of a table, each drawn under a ticker icon.
+	/// </summary>
+	public static List<int> TickerButtons()
+	{
+		List<int> found = new List<int>();
+		List<Widget> widgets = Engine.widgets;
+		for (int i = 0; i < widgets.Count - 1; i++)
+		{
+			if (widgets[i].kind == "Button" && widgets[i].text == string.Empty && widgets[i + 1].background == "tickerIcon")
+			{
+				found.Add(i);
+			}
+		}
+		return found;
+	}
+
 	public static void Type(string text)
 	{
 		Assert.True(Host.Do("type " + Engine.widgets.FindIndex(w => w.kind == "TextField") + " " + text));
