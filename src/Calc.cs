@@ -106,9 +106,10 @@ public class Calc
         // of entries in progress before sorting.
         if (final == 0)
         {
+            // A negative entry [x, y] ranks x before y on equal points: the winner gets -1.
             if (ergConv[0] > ergConv[1])
             {
-                Data.directMatrix[team1, team2] = 1;
+                Data.directMatrix[team1, team2] = -1;
                 Data.directMatrix[team2, team1] = 1;
                 PlayerGoal(team1, team2, ergConv[0], 0);
                 team.listTeam[team1].goals1 += ergConv[0];
@@ -126,7 +127,7 @@ public class Calc
             }
             else if (ergConv[1] > ergConv[0])
             {
-                Data.directMatrix[team1, team2] = -1;
+                Data.directMatrix[team1, team2] = 1;
                 Data.directMatrix[team2, team1] = -1;
                 PlayerGoal(team2, team1, ergConv[1], 0);
                 team.listTeam[team2].goals1 += ergConv[1];
@@ -263,10 +264,10 @@ public class Calc
                                     1,
                                     0 /* Card */ });
 
-                            // Stops the shootout early once the gap cannot be closed with the
-                            // remaining rounds. Example: after round i = 2 with 3 to 0, 4 - 2 = 2
-                            // is less than 3, so it stops.
-                            if ((4 - i) < (Mathf.Abs(count1 - count2)))
+                            // Stops the shootout once the gap cannot be closed with the kicks
+                            // left: after this kick of round i the other side has 5 - i, after its
+                            // reply each side 4 - i. Example: 3 to 0 here in round i = 2 goes on.
+                            if ((5 - i) < (Mathf.Abs(count1 - count2)))
                             {
                                 break;
                             }

@@ -108,7 +108,6 @@ namespace UnityEngine
 		public GUIStyle button = new GUIStyle();
 		public GUIStyle textField = new GUIStyle();
 		public GUIStyle box = new GUIStyle();
-		public GUIStyle label = new GUIStyle();
 	}
 
 	public static class GUI
@@ -141,29 +140,14 @@ namespace UnityEngine
 			return Engine.drawn.Count - 1;
 		}
 
-		public static void Label(Rect position, string text)
-		{
-			Label(position, text, skin.label);
-		}
-
 		public static void Label(Rect position, string text, GUIStyle style)
 		{
 			Record("Label", text, style);
 		}
 
-		public static bool Button(Rect position, string text)
-		{
-			return Button(position, text, skin.button);
-		}
-
 		public static bool Button(Rect position, string text, GUIStyle style)
 		{
 			return Record("Button", text, style) == Engine.clickIndex;
-		}
-
-		public static string TextField(Rect position, string text)
-		{
-			return TextField(position, text, skin.textField);
 		}
 
 		public static string TextField(Rect position, string text, GUIStyle style)

@@ -21,11 +21,6 @@ namespace UnityEngine
 		{
 			return new Vector2(v.x * f, v.y * f);
 		}
-
-		public static Vector2 operator *(float f, Vector2 v)
-		{
-			return new Vector2(v.x * f, v.y * f);
-		}
 	}
 
 	public struct Vector3
@@ -76,10 +71,6 @@ namespace UnityEngine
 			this.g = g;
 			this.b = b;
 			this.a = a;
-		}
-
-		public Color(float r, float g, float b) : this(r, g, b, 1f)
-		{
 		}
 
 		public static Color white

@@ -80,8 +80,6 @@ namespace UnityEngine
 
 	public enum RuntimePlatform
 	{
-		WindowsPlayer,
-		LinuxPlayer,
 		Android
 	}
 
