@@ -120,6 +120,9 @@ public class SlipTests
 			Play.Click(Play.Label(21));
 		}
 		Assert.Equal(9, menu.stat.listStatInfo[0].Count);
+		Play.Click(Play.Label(5));
+		Play.Click(Play.Label(112));
+		Assert.Equal(9, Play.TickerButtons().Count);
 	}
 
 	[Fact]

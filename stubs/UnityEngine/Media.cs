@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine: textures, audio and the animator (placeholders, nothing is shown or heard).
+// Stand-in for the Unity engine: textures, audio and the animator (placeholders, nothing is shown or heard;
+// the Animator plays no clip, so a state it starts counts as running for one second of game time).
 namespace UnityEngine
 {
 	public class Texture : Object
