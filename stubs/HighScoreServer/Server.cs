@@ -109,11 +109,7 @@ namespace HighScoreServer
 				{
 					body = reader.ReadToEnd();
 				}
-				Dictionary<string, string> form = ParseForm(context.Request.Url.Query.TrimStart('?'));
-				foreach (KeyValuePair<string, string> pair in ParseForm(body))
-				{
-					form[pair.Key] = pair.Value;
-				}
+				Dictionary<string, string> form = ParseForm(body);
 				string reply;
 				lock (sync)
 				{
