@@ -145,15 +145,23 @@ public static class Play
 	}
 
 	/// <summary>
-	/// From the main menu through squad, line-up and pre-match to the live ticker (screen 9).
+	/// From the main menu's next-match button through the squad to the line-up (screen 8).
 	/// </summary>
-	public static void KickOff()
+	public static void ToLineUp()
 	{
 		Assert.Equal(0, Host.menu.status);
 		ClickAt(7);
 		SkipTutorial();
 		Click(Label(24));
 		SkipTutorial();
+	}
+
+	/// <summary>
+	/// From the main menu through squad, line-up and pre-match to the live ticker (screen 9).
+	/// </summary>
+	public static void KickOff()
+	{
+		ToLineUp();
 		Click(Label(22));
 		Click(Label(23));
 	}

@@ -76,10 +76,7 @@ public class SlipTests
 			if (day >= 3)
 			{
 				menu.curTeam = Data.final[slot[day - 3]];
-				Play.ClickAt(7);
-				Play.SkipTutorial();
-				Play.Click(Play.Label(24));
-				Play.SkipTutorial();
+				Play.ToLineUp();
 				Assert.Equal(Play.Label(20) + " - " + round[day - 3], Engine.widgets[0].text);
 				Play.Click(Play.Label(21));
 			}
@@ -134,10 +131,7 @@ public class SlipTests
 		Team.TeamInfo team = menu.team.listTeam[0];
 		int reserve = menu.reserve[team.form, 0];
 		team.playerList[reserve].yellowMatch = 1;
-		Play.ClickAt(7);
-		Play.SkipTutorial();
-		Play.Click(Play.Label(24));
-		Play.SkipTutorial();
+		Play.ToLineUp();
 		Play.ClickAt(Engine.widgets.FindIndex(w => w.kind == "Button" && w.text == team.playerList[team.playerActive[menu.curForm, 5]].nr.ToString()));
 		Play.ClickAt(Engine.widgets.FindIndex(w => w.kind == "Button" && w.text == team.playerList[reserve].nr.ToString()));
 		Assert.Equal(reserve, team.playerActive[menu.curForm, 5]);
