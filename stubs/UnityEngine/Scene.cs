@@ -371,7 +371,7 @@ namespace UnityEngine
 
 		// Calls a parameterless instance method of that name (any visibility, declared anywhere in the
 		// class chain) if the component has one.
-		internal static object Invoke(Component c, string method)
+		internal static void Invoke(Component c, string method)
 		{
 			Type type = c.GetType();
 			string key = type.FullName + "." + method;
@@ -386,11 +386,11 @@ namespace UnityEngine
 			}
 			if (info == null)
 			{
-				return null;
+				return;
 			}
 			try
 			{
-				return info.Invoke(c, null);
+				info.Invoke(c, null);
 			}
 			catch (TargetInvocationException e)
 			{
