@@ -1,7 +1,7 @@
 /*
  * Plays one match scene on the pitch object for the live ticker. The pitch's Animator holds one
- * state per scene and outcome, named "Scene<scene>_<ani>" (scene 0 to 12, ani 0 goal, 1 miss,
- * 2 save or foul). The acting side's players are tinted with its kit colour, the other side's with
+ * state per scene and outcome, named "Scene<scene>_<ani>" (scene 0 to 12, ani 0 goal, 1 save,
+ * 2 miss or foul). The acting side's players are tinted with its kit colour, the other side's with
  * the other kit; Menu mirrors the pitch itself when the away side acts.
  */
 using UnityEngine;

@@ -469,6 +469,7 @@ public class Calc
                     // red, and the goal check below then skips it because index 5 is no longer 0.
                     progress[i][5] = 2;
                     team.listTeam[progress[i][2]].playerList[playerItem[0]].redSum++;
+                    team.listTeam[progress[i][2]].playerList[playerItem[0]].yellow = 2;
                     // playerItem[1] is the index into matchPlayer returned by GetPlayer, so it is
                     // only valid until the next removal; it is used here directly after GetPlayer,
                     // before the list changes again.
@@ -551,6 +552,7 @@ public class Calc
                     {
                         progressVerl[i][5] = 2;
                         team.listTeam[progressVerl[i][2]].playerList[playerItem[0]].redSum++;
+                        team.listTeam[progressVerl[i][2]].playerList[playerItem[0]].yellow = 2;
                         team.listTeam[progressVerl[i][2]].matchPlayer.RemoveAt(playerItem[1]);
 
                         matchYellowCards[2 + (progressVerl[i][2] == team1 ? 0 : 1)]++;
@@ -769,7 +771,7 @@ public class Calc
                         }
                     }
                     Debug.Log("platz = " + stelle);
-                    if (stelle > -1)
+                    if (stelle > -1 && menu.powerEcht && menu.emModus != 2)
                     {
                         // coachData slots 6 to 9 count finishing first to fourth in the group.
                         Data.coachData[6 + stelle]++;

@@ -895,10 +895,10 @@ public partial class Menu : MonoBehaviour
 			GUI.Label (new Rect (width * 0f, startPos, width * 0.1f, iFontSize), Data.btnLabel [68, language], styleTab4);
 			GUI.Label (new Rect (width * 0.1f, startPos, width * 0.4f, iFontSize), Data.btnLabel [69, language], styleText3);
 			GUI.Label (new Rect (width * 0.5f, startPos, width * 0.1f, iFontSize), Data.btnLabel [70, language], styleTab4);
-			GUI.Label (new Rect (width * 0.6f, startPos, width * 0.1f, iFontSize), Data.btnLabel [71, language], styleTab3);
+			GUI.Label (new Rect (width * 0.6f, startPos, width * 0.1f, iFontSize), Data.btnLabel [74, language], styleTab3);
 			GUI.Label (new Rect (width * 0.7f, startPos, width * 0.1f, iFontSize), Data.btnLabel [72, language], styleTab4);
 			GUI.Label (new Rect (width * 0.8f, startPos, width * 0.1f, iFontSize), Data.btnLabel [73, language], styleTab3);
-			GUI.Label (new Rect (width * 0.9f, startPos, width * 0.1f, iFontSize), Data.btnLabel [74, language], styleTab4);
+			GUI.Label (new Rect (width * 0.9f, startPos, width * 0.1f, iFontSize), Data.btnLabel [63, language], styleTab4);
 			scrollStart = startPos + iFontSize;
 			scrollHight = height - (startPos + 2 * iFontSize);
 			scrollPosition = GUI.BeginScrollView (new Rect (0, startPos + iFontSize, width, height - (startPos + 2 * iFontSize)), scrollPosition, new Rect (0, 0, width, iFontSize * 20), GUIStyle.none, GUIStyle.none);
@@ -933,7 +933,7 @@ public partial class Menu : MonoBehaviour
 			GUI.Label (new Rect (width * 0.5f, startPos, width * 0.1f, iFontSize), Data.btnLabel [100, language], styleTab4);
 			GUI.Label (new Rect (width * 0.6f, startPos, width * 0.1f, iFontSize), Data.btnLabel [101, language], styleTab3);
 			GUI.Label (new Rect (width * 0.7f, startPos, width * 0.2f, iFontSize), Data.btnLabel [102, language], styleTab4);
-			GUI.Label (new Rect (width * 0.9f, startPos, width * 0.1f, iFontSize), Data.btnLabel [74, language], styleTab3);
+			GUI.Label (new Rect (width * 0.9f, startPos, width * 0.1f, iFontSize), Data.btnLabel [63, language], styleTab3);
 			scrollStart = startPos + iFontSize;
 			scrollHight = height - (startPos + 2 * iFontSize);
 			scrollPosition = GUI.BeginScrollView (new Rect (0, startPos + iFontSize, width, height - (startPos + 2 * iFontSize)), scrollPosition, new Rect (0, 0, width, iFontSize * 20), GUIStyle.none, GUIStyle.none);
@@ -1458,7 +1458,7 @@ public partial class Menu : MonoBehaviour
 					myStyle.normal.background = flags [team.listTeam [Data.olymp [2]].id];
 					GUI.Label (new Rect (width * 0.2f, startPos + 5 * iFontSize + iFontSize * 0.2f, width * 0.1f, iFontSize * 0.6f), string.Empty, myStyle);
 
-					GUI.Label (new Rect (width * 0f, startPos + 7 * iFontSize, width * 0.7f, iFontSize), "Punkte:", styleText1);
+					GUI.Label (new Rect (width * 0f, startPos + 7 * iFontSize, width * 0.7f, iFontSize), Data.btnLabel [83, language] + ":", styleText1);
 					GUI.Label (new Rect (width * 0.7f, startPos + 7 * iFontSize, width * 0.3f, iFontSize), Data.punkte + "", styleText3);
 					if (GUI.Button (new Rect (width * 0.03f, startPos + 9 * iFontSize, width - 0.06f * width, iFontSize), Data.btnLabel [44, language], myStyleBtn)) {
 						SetNewGame ();
@@ -1486,7 +1486,7 @@ public partial class Menu : MonoBehaviour
 				myStyle.normal.background = flags [team.listTeam [Data.olymp [2]].id];
 				GUI.Label (new Rect (width * 0.2f, startPos + 5 * iFontSize + iFontSize * 0.2f, width * 0.1f, iFontSize * 0.6f), string.Empty, myStyle);
 
-				GUI.Label (new Rect (width * 0f, startPos + 7 * iFontSize, width * 0.7f, iFontSize), "Punkte:", styleText1);
+				GUI.Label (new Rect (width * 0f, startPos + 7 * iFontSize, width * 0.7f, iFontSize), Data.btnLabel [83, language] + ":", styleText1);
 				GUI.Label (new Rect (width * 0.7f, startPos + 7 * iFontSize, width * 0.3f, iFontSize), Data.punkte + "", styleText3);
 				if (GUI.Button (new Rect (width * 0.03f, startPos + 9 * iFontSize, width - 0.06f * width, iFontSize), Data.btnLabel [44, language], myStyleBtn)) {
 					SetNewGame ();
@@ -1872,7 +1872,7 @@ public partial class Menu : MonoBehaviour
 						int exFin = -1;
 						
 						for (int i = 8; i < 16; i++) {
-							if (Data.final [i] == curTeam) {
+							if (Data.final [i] == curMatch [0]) {
 								exFin = 1;
 								break;
 							}
@@ -2290,7 +2290,7 @@ public partial class Menu : MonoBehaviour
 		} else if (status == 310) {
 			GUI.Label (new Rect (width * 0, startPos, width * 0.6f, iFontSize), "Name", styleTab3);
 			GUI.Label (new Rect (width * 0.6f, startPos, width * 0.3f, iFontSize), Data.btnLabel [98, language], styleTab4);
-			GUI.Label (new Rect (width * 0.9f, startPos, width * 0.1f, iFontSize), Data.btnLabel [37, language], styleTab3);
+			GUI.Label (new Rect (width * 0.9f, startPos, width * 0.1f, iFontSize), Data.btnLabel [70, language], styleTab3);
 			scrollStart = startPos + iFontSize;
 			scrollHight = height - (startPos + 2 * iFontSize);
 			scrollPosition = GUI.BeginScrollView (new Rect (0, startPos + iFontSize, width, height - (startPos + 2 * iFontSize)), scrollPosition, new Rect (0, 0, width, iFontSize * 18), GUIStyle.none, GUIStyle.none);

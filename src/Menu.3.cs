@@ -821,6 +821,7 @@ public partial class Menu : MonoBehaviour
 	{
 		// The 30 entries start at -1, meaning not yet decided.
 		Data.final = new int[]{-1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1, -1};
+		Data.directMatrix = new int[16, 16];
 	
 		team = new Team();		
 		

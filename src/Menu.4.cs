@@ -174,7 +174,7 @@ public partial class Menu : MonoBehaviour {
 				item.min = aProgress[0];
 				item.team = aProgress[2];
 				item.action = aProgress[3];
-				string temp = "" + aProgress[0] + ". Min. []" + team.listTeam[aProgress[2]].playerList[aProgress[1]].name + " (" + Data.teamName[team.listTeam[aProgress[2]].id, language] + ")\n"; 
+				string temp = "" + aProgress[0] + ". Min. " + team.listTeam[aProgress[2]].playerList[aProgress[1]].name + " (" + Data.teamName[team.listTeam[aProgress[2]].id, language] + ")\n"; 
 				if(aProgress[5] == 1) 
 				{
 					temp += Data.btnLabel[25, language]; // Ausgewechselt

@@ -222,6 +222,7 @@ public partial class Menu : MonoBehaviour
             {
                 Data.coachData[i] = int.Parse(coachParts[i]);
             }
+            Data.punkte = Data.coachData[20];
         }
 
         if (PlayerPrefs.HasKey("EMData"))
