@@ -1,30 +1,31 @@
 /*
- * One test for each of the seven mended slips; each fails without its mend.
+ * One test for each mended slip; each fails without its mend.
  */
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
 
 public class SlipTests
 {
-	private static Menu TournamentPlayed()
+	private static Menu TournamentPlayed(int days = 6)
 	{
 		Menu menu = Play.Start();
 		Play.ToMainMenu();
-		for (int day = 0; day < 6; day++)
+		for (int day = 0; day < days; day++)
 		{
 			menu.calc.TestBerechnung();
 		}
 		return menu;
 	}
 
-	// No scene can bring a card, so no player is suspended.
-	private static void NoCards()
+	// 0: no scene can bring a card, so no player is suspended; 1: every scene can.
+	private static void SceneCards(int flag)
 	{
 		for (int row = 0; row < 52; row++)
 		{
-			Data.action[row, 4] = 0;
+			Data.action[row, 4] = flag;
 		}
 	}
 
@@ -108,7 +109,7 @@ public class SlipTests
 		Menu menu = Play.Start();
 		Play.ToMainMenu(112, 3);
 		Play.Click(Data.teamName[5, 1]);
-		NoCards();
+		SceneCards(0);
 		for (int match = 0; match < 9; match++)
 		{
 			Play.KickOff();
@@ -127,7 +128,7 @@ public class SlipTests
 	{
 		Menu menu = Play.Start();
 		Play.ToMainMenu();
-		NoCards();
+		SceneCards(0);
 		Team.TeamInfo team = menu.team.listTeam[0];
 		int reserve = menu.reserve[team.form, 0];
 		team.playerList[reserve].yellowMatch = 1;
@@ -159,5 +160,81 @@ public class SlipTests
 		Assert.Equal(number, Data.playerData[0, 1]);
 		Assert.Equal("Z. Neuer", Data.playerName[1]);
 		Assert.Equal(number.ToString(), Data.playerNameList[0, 1]);
+	}
+
+	[Fact]
+	public void ANewGameStartsWithAnEmptyDirectMatchTable()
+	{
+		Menu menu = Play.Start();
+		Play.ToMainMenu();
+		menu.calc.TestBerechnung();
+		Assert.Contains(Data.directMatrix.Cast<int>(), d => d != 0);
+		Play.Click(Play.Label(6));
+		Play.Click(Play.Label(44));
+		Play.Click(Play.Label(46));
+		Assert.All(Data.directMatrix.Cast<int>(), d => Assert.Equal(0, d));
+	}
+
+	[Fact]
+	public void ASentOffPlayerWithAnEarlierYellowIsSuspended()
+	{
+		Menu menu = TournamentPlayed(days: 0);
+		SceneCards(1);
+		List<Team.PlayerInfo> players = menu.team.listTeam.SelectMany(t => t.playerList).ToList();
+		players.ForEach(p => p.yellow = 1);
+		menu.calc.TestBerechnung();
+		Assert.Contains(players, p => p.redSum == 1);
+		Assert.All(players.Where(p => p.redSum == 1), p => Assert.Equal(2, p.yellow));
+	}
+
+	[Fact]
+	public void AFunTournamentCountsNoGroupPlace()
+	{
+		Menu menu = Play.Start();
+		Play.ToMainMenu(56);
+		for (int day = 0; day < 3; day++)
+		{
+			menu.calc.TestBerechnung();
+		}
+		Assert.Equal(new int[4], Data.coachData.Skip(6).Take(4));
+		Assert.Equal(new int[4], Data.curCoachData.Skip(6).Take(4));
+	}
+
+	[Fact]
+	public void InfoShowsTheSavedCareerPointsAfterARestart()
+	{
+		Play.Start();
+		PlayerPrefs.SetString("CoachData", "1|" + string.Join("|", Enumerable.Repeat("0", 19)) + "|68");
+		Play.Start(keepData: true);
+		Play.ToMainMenu();
+		Play.Click(Play.Label(8));
+		Assert.Contains(Engine.widgets, w => w.text == "68");
+	}
+
+	[Fact]
+	public void TheNewspaperOfAnotherMatchOnMatchdayThreeSpeaksOfItsHomeSide()
+	{
+		Menu menu = TournamentPlayed(days: 3);
+		Func<int, bool> through = t => Data.final.Skip(8).Take(8).Contains(t);
+		int row = new[] { 4, 5, 10, 11, 16, 17, 22, 23 }.First(r => Data.groupData[r, 1] != 0 && through(Data.groupData[r, 0]) != through(0));
+		Play.Click(Play.Label(2));
+		Play.ClickAt(Play.TickerButtons()[row]);
+		Play.Click(Play.Label(99));
+		Assert.Equal(6, menu.status);
+		Assert.Contains(Data.paperCoach2[0, through(Data.groupData[row, 0]) ? 0 : 1, 1], Engine.widgets[4].text);
+	}
+
+	[Fact]
+	public void ExtraTimeCardLinesReadLikeTheOthers()
+	{
+		Menu menu = TournamentPlayed(days: 3);
+		SceneCards(1);
+		Data.erg = Enumerable.Range(0, 11).Select(_ => new[] { "1:1" }).ToArray();
+		menu.calc.TestBerechnung();
+		int match = menu.stat.listStatInfo[3].FindIndex(m => m.progressVerl.Any(e => e[5] != 0));
+		int[] card = menu.stat.listStatInfo[3][match].progressVerl.First(e => e[5] != 0);
+		Play.Click(Play.Label(1));
+		Play.ClickAt(Play.TickerButtons()[4 + match]);
+		Assert.Contains(menu.tickerVerl, t => t.info.StartsWith(card[0] + ". Min. " + menu.team.listTeam[card[2]].playerList[card[1]].name + " ("));
 	}
 }
