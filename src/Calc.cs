@@ -1001,7 +1001,7 @@ public class Calc
             Data.curCoachData[19] = (int)p;
             Data.battleScore = (int)p;
             // coachData[0] was incremented above, so the division is never by zero here.
-            Data.coachData[20] += (Data.coachData[20] + Data.curCoachData[19]) / Data.coachData[0];
+            Data.coachData[20] = (Data.coachData[20] * (Data.coachData[0] - 1) + Data.curCoachData[19]) / Data.coachData[0];
             Data.punkte = Data.coachData[20];
             string text = string.Empty;
             for (int i = 0; i < Data.coachData.Length; i++)

@@ -680,7 +680,7 @@ public partial class Menu : MonoBehaviour
 			scrollPosition = GUI.BeginScrollView (new Rect (0, startPos, width, height - (startPos + iFontSize)), scrollPosition, new Rect (0, 0, width, iFontSize * 0), GUIStyle.none, GUIStyle.none);
 			if (GUI.Button (new Rect (width * 0.03f, iFontSize * 0, width - 0.06f * width, iFontSize), Data.btnLabel [51, language], myStyleBtn)) {
 				scrollPosition=Vector2.zero;
-				// The coach screen shows the stored total from coachData[20] rather than the
+				// The coach screen shows the stored career score from coachData[20] rather than the
 				// current game's running score.
 				Data.punkte = Data.coachData [20];
 				startPosCnt = startPosSlide.Length - 1;
@@ -2118,7 +2118,7 @@ public partial class Menu : MonoBehaviour
 				msg += Data.btnLabel [51, language] + ": " + Data.curCoach + "\n";
 				// The battle ID is added only when a battle is active.
 				if (Data.battleIDPara != string.Empty)
-					msg += "Battle ID: " + Data.battleID + "\n";
+					msg += "Battle ID: " + Data.battleIDPara + "\n";
 				ShareText (msg);
 			}
 			if (GUI.Button (new Rect (width * 0.03f, startPos + 9 * iFontSize, width - 0.06f * width, iFontSize), "Highscore", myStyleBtn)) {

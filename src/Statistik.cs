@@ -102,7 +102,7 @@ public class Statistik
 				stadionTemp = Random.Range(0,10);
 			else
 			{
-				for(int i = 0; i < Data.sptMatch.Length; i++)
+				for(int i = 0; i < Data.sptMatch.GetLength(0); i++)
 				{
 					// Looks for the row whose first column is the stage and whose second is the
 					// stored count; if none matches, zahl stays 0.

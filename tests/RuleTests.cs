@@ -220,9 +220,9 @@ public class RuleTests
 		Assert.Equal(3987, Data.curCoachData[19]);  // 1974 / 495 * 1000
 		Assert.Equal(3987, Data.battleScore);
 		Assert.Equal(3, Data.coachData[0]);
-		Assert.Equal(1462, Data.coachData[20]);  // 100 + (100 + 3987) / 3
+		Assert.Equal(1395, Data.coachData[20]);  // (100 * 2 + 3987) / 3, the average over three tournaments
 		Assert.Equal(Data.coachData[20], Data.punkte);
-		string saved = "3|" + string.Join("|", Enumerable.Repeat("0", 19)) + "|1462";
+		string saved = "3|" + string.Join("|", Enumerable.Repeat("0", 19)) + "|1395";
 		Assert.Equal(saved, PlayerPrefs.GetString("CoachData"));
 
 		menu.emModus = 2;
@@ -230,7 +230,7 @@ public class RuleTests
 		menu.emModus = 0;
 		menu.powerEcht = false;
 		menu.calc.CalcScore();
-		Assert.Equal(new[] { 3, 1462, 1462, 3987 }, new[] { Data.coachData[0], Data.coachData[20], Data.punkte, Data.curCoachData[19] });
+		Assert.Equal(new[] { 3, 1395, 1395, 3987 }, new[] { Data.coachData[0], Data.coachData[20], Data.punkte, Data.curCoachData[19] });
 		Assert.Equal(saved, PlayerPrefs.GetString("CoachData"));
 	}
 
