@@ -1,5 +1,5 @@
 /*
- * One test for each mended slip; each fails without its mend.
+ * One test for each mended fault; each fails without its mend.
  */
 using System;
 using System.Collections.Generic;
@@ -7,7 +7,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class SlipTests
+public class RegressionTests
 {
 	private static Menu TournamentPlayed(int days = 6)
 	{
