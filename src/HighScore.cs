@@ -12,8 +12,8 @@ public class HighScore : MonoBehaviour
 	private void Start()
 	{
 		userIDState = 0;
-		this.mode = 0;
-		this.sc = new Score(base.gameObject);
+		mode = 0;
+		sc = new Score(gameObject);
 	}
 
 	public void GetUserID()
@@ -21,11 +21,11 @@ public class HighScore : MonoBehaviour
 		Debug.Log("Data.userID1 = " + Data.userID);
 		if (Data.userID == string.Empty)
 		{
-			if (this.sc == null)
+			if (sc == null)
 			{
-				this.sc = new Score(base.gameObject);
+				sc = new Score(gameObject);
 			}
-			this.sc.GetUserID();
+			sc.GetUserID();
 		}
 		else
 		{
@@ -36,7 +36,7 @@ public class HighScore : MonoBehaviour
 
 	public void StartRequest()
 	{
-		base.StartCoroutine(this.sc.WaitForRequest());
+		StartCoroutine(sc.WaitForRequest());
 	}
 
 	public void RequestError(string buffer, int mode)
@@ -74,20 +74,17 @@ public class HighScore : MonoBehaviour
 			print("buffer = " + buffer);
 			// An error reply has the shape errordatabase*text*text; the text after the first '*'
 			// is used when language is 0, the text after the second otherwise.
-			string[] array = buffer.Split(new char[]
-			{
-				'*'
-			});
-			if (array[0] == "errordatabase")
+			string[] parts = buffer.Split('*');
+			if (parts[0] == "errordatabase")
 			{
 				inetState = 2;
-				if (this.language == 0)
+				if (language == 0)
 				{
-					this.errorTxt = array[1];
+					errorTxt = parts[1];
 				}
 				else
 				{
-					this.errorTxt = array[2];
+					errorTxt = parts[2];
 				}
 			}
 			else
@@ -95,55 +92,40 @@ public class HighScore : MonoBehaviour
 				inetState = 1;
 				// A success reply is three '~' sections: leaderboard rows, the player's rank, then
 				// extra rows. A reply with fewer sections throws here.
-				string[] array2 = buffer.Split(new char[]
+				string[] sections = buffer.Split('~');
+				string[] rows = sections[0].Split('#');
+				for (int i = 0; i < rows.Length; i++)
 				{
-					'~'
-				});
-				string[] array3 = array2[0].Split(new char[]
-				{
-					'#'
-				});
-				for (int i = 0; i < array3.Length; i++)
-				{
-					string[] array4 = array3[i].Split(new char[]
-					{
-						'|'
-					});
+					string[] fields = rows[i].Split('|');
 					// Rows without exactly three '|' fields are skipped, leaving those slots with
 					// their earlier values.
-					if (array4.Length == 3)
+					if (fields.Length == 3)
 					{
-						Data.aScore[i, 0] = array4[0];
-						Data.aScore[i, 1] = array4[1];
-						Data.aScore[i, 2] = array4[2];
+						Data.aScore[i, 0] = fields[0];
+						Data.aScore[i, 1] = fields[1];
+						Data.aScore[i, 2] = fields[2];
 					}
 				}
-				int num = 0;
-				string[] array5 = array2[2].Split(new char[]
-				{
-					'#'
-				});
-				// The second section fills aScore from row 20 on, so the first section is expected
+				int extra = 0;
+				string[] extraRows = sections[2].Split('#');
+				// The third section fills aScore from row 20 on, so the first section is expected
 				// to hold at most 20 rows.
-				int num2 = 20;
-				while (num2 < 20 + array5.Length)
+				int row = 20;
+				while (row < 20 + extraRows.Length)
 				{
-					string[] array6 = array5[num].Split(new char[]
+					string[] extraFields = extraRows[extra].Split('|');
+					if (extraFields.Length == 4)
 					{
-						'|'
-					});
-					if (array6.Length == 4)
-					{
-						Data.aScore[num2, 0] = array6[0];
-						Data.aScore[num2, 1] = array6[1];
-						Data.aScore[num2, 2] = array6[2];
-						Data.aScore[num2, 3] = array6[3];
+						Data.aScore[row, 0] = extraFields[0];
+						Data.aScore[row, 1] = extraFields[1];
+						Data.aScore[row, 2] = extraFields[2];
+						Data.aScore[row, 3] = extraFields[3];
 					}
-					num++;
-					num2++;
+					extra++;
+					row++;
 				}
-				print("platz = " + array2[1]);
-				this.rank = array2[1];
+				print("platz = " + sections[1]);
+				rank = sections[1];
 			}
 		}
 	}
@@ -151,44 +133,44 @@ public class HighScore : MonoBehaviour
 	public void GetScore()
 	{
 		inetState = 0;
-		this.show = true;
+		show = true;
 		print("getscore");
-		this.sc.GetScore();
+		sc.GetScore();
 	}
 
 	public void SetScore(int para)
 	{
 		print("setscore = " + para);
-		this.sc.SetScore(para);
+		sc.SetScore(para);
 	}
 
 	public void GetData()
 	{
 		string text = string.Empty;
-		int num = 0;
+		int summe = 0;
 		for (int i = 0; i < 32; i++)
 		{
-			int num2 = UnityEngine.Random.Range(0, 3);
-			int num3 = 0;
-			if (num2 == 0)
+			int kind = UnityEngine.Random.Range(0, 3);
+			int code = 0;
+			if (kind == 0)
 			{
-				num3 = UnityEngine.Random.Range(48, 58);
+				code = UnityEngine.Random.Range(48, 58);
 			}
-			else if (num2 == 1)
+			else if (kind == 1)
 			{
-				num3 = UnityEngine.Random.Range(65, 91);
+				code = UnityEngine.Random.Range(65, 91);
 			}
-			else if (num2 == 2)
+			else if (kind == 2)
 			{
-				num3 = UnityEngine.Random.Range(97, 123);
+				code = UnityEngine.Random.Range(97, 123);
 			}
-			text += Convert.ToChar(num3);
+			text += Convert.ToChar(code);
 			// Weighted sum, for example "a1" gives 97*0 + 49*1 = 49.
-			num += num3 * i;
+			summe += code * i;
 		}
-        Debug.Log("rand = " + text + " summe = " + num);
+        Debug.Log("rand = " + text + " summe = " + summe);
 		Data.data1 = text;
-		Data.data2 = num + Data.punkte + Data.battleScore;
+		Data.data2 = summe + Data.punkte + Data.battleScore;
 	}
 
 	private int anz;
