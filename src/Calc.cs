@@ -601,34 +601,34 @@ public class Calc
             if (mode == 0)
             {
                 int rand = Random.Range(0, Data.torVert.Length);
-                int value = Data.torVert[rand];
+                int zone = Data.torVert[rand];
 
                 time = Random.Range(1, matchTime[0]);
-                if (Data.action[value, 4] == 1)
+                if (Data.action[zone, 4] == 1)
                 {
                     if (Random.Range(0, 2) == 0)
                     {
-                        progress.Add(new int[] { time, 0, pTeam2, value, 1, 1 });
+                        progress.Add(new int[] { time, 0, pTeam2, zone, 1, 1 });
                     }
                 }
-                progress.Add(new int[] { time, 0, pTeam1, value, 1, 0 });
+                progress.Add(new int[] { time, 0, pTeam1, zone, 1, 0 });
                 team.listTeam[pTeam2].playerList[team.listTeam[pTeam2].matchPlayer[0]].notHoldSum++;
 
             }
             else if (mode == 1)
             {
                 int rand = Random.Range(0, Data.torVert.Length);
-                int value = Data.torVert[rand];
+                int zone = Data.torVert[rand];
 
                 time = Random.Range(91, matchTime[1]);
-                if (Data.action[value, 4] == 1)
+                if (Data.action[zone, 4] == 1)
                 {
                     if (Random.Range(0, 2) == 0)
                     {
-                        progressVerl.Add(new int[] { time, 0, pTeam2, value, 1, 1 });
+                        progressVerl.Add(new int[] { time, 0, pTeam2, zone, 1, 1 });
                     }
                 }
-                progressVerl.Add(new int[] { time, 0, pTeam1, value, 1, 0 });
+                progressVerl.Add(new int[] { time, 0, pTeam1, zone, 1, 0 });
                 team.listTeam[pTeam2].playerList[team.listTeam[pTeam2].matchPlayer[0]].notHoldSum++;
             }
         }
@@ -911,7 +911,7 @@ public class Calc
                 {
                     if (i == 0)
                     {
-                        text = text + string.Empty + Data.emData[i];
+                        text = text + Data.emData[i];
                     }
                     else
                     {
@@ -1008,7 +1008,7 @@ public class Calc
             {
                 if (i == 0)
                 {
-                    text = text + string.Empty + Data.coachData[i];
+                    text = text + Data.coachData[i];
                 }
                 else
                 {

@@ -15,7 +15,7 @@ public partial class Menu : MonoBehaviour
 	{
 		// The loop is capped at three passes. A phase that ends without changing hz to 3, 5 or 6
 		// therefore leaves that phase unplayed.
-		for (int zzz = 0; zzz < 3; zzz++)	
+		for (int pass = 0; pass < 3; pass++)	
 		{
 			// erste Halbzeit		
 			if (hz < 3)
@@ -122,7 +122,7 @@ public partial class Menu : MonoBehaviour
 								if (ti.team == curMatch[0])
 								{
 									aniScript.SetColorTeam(true);
-									field.transform.localScale = new Vector3(fieldScale.x, fieldScale.y, fieldScale.z);
+									field.transform.localScale = fieldScale;
 								}
 								else
 								{
@@ -157,18 +157,18 @@ public partial class Menu : MonoBehaviour
 								{
 									aniScript.PlayAni(scene, ti.status - 1, null, paraVibra);
 								}
-								int iq = 0;
+								int checks = 0;
 								// The wait for the animation is capped at 100 checks of 0.1
 								// seconds, about 10 seconds, so a hung animation cannot stall the
 								// match.
-								while (iq < 100)
+								while (checks < 100)
 								{
 									if (aniScript.IsPlaying() == false)
 									{
 										break;
 									}
 									yield return new WaitForSeconds(0.1f);
-									iq++;
+									checks++;
 								}
 
 								field.SetActive(false);
@@ -330,7 +330,7 @@ public partial class Menu : MonoBehaviour
 								if (ti.team == curMatch[0])
 								{
 									aniScript.SetColorTeam(true);
-									field.transform.localScale = new Vector3(fieldScale.x, fieldScale.y, fieldScale.z);
+									field.transform.localScale = fieldScale;
 								}
 								else
 								{
@@ -360,15 +360,15 @@ public partial class Menu : MonoBehaviour
 								{
 									aniScript.PlayAni(scene, ti.status - 1, null, paraVibra);
 								}
-								int iq = 0;
-								while (iq < 100)
+								int checks = 0;
+								while (checks < 100)
 								{
 									if (aniScript.IsPlaying() == false)
 									{
 										break;
 									}
 									yield return new WaitForSeconds(0.1f);
-									iq++;
+									checks++;
 								}
 
 								field.SetActive(false);
@@ -473,7 +473,7 @@ public partial class Menu : MonoBehaviour
 						if (ti.team == curMatch[0])
 						{
 							aniScript.SetColorTeam(true);
-							field.transform.localScale = new Vector3(fieldScale.x, fieldScale.y, fieldScale.z);
+							field.transform.localScale = fieldScale;
 						}
 						else
 						{
@@ -502,15 +502,15 @@ public partial class Menu : MonoBehaviour
 							aniScript.PlayAni(scene, ti.status - 1, null, paraVibra);
 						}
 						
-						int iq = 0;
-						while (iq < 100)
+						int checks = 0;
+						while (checks < 100)
 						{
 							if (aniScript.IsPlaying() == false)
 							{
 								break;
 							}
 							yield return new WaitForSeconds(0.1f);
-							iq++;
+							checks++;
 						}
 						
 						field.SetActive(false);						
@@ -541,12 +541,12 @@ public partial class Menu : MonoBehaviour
 		
 		for (int i = 0; i < stat.listStatInfo[sptPara - 1][curMatch[2]].progress.Count; i++)
 		{
-			int[] test = stat.listStatInfo[sptPara - 1][curMatch[2]].progress[i];
+			int[] aProgress = stat.listStatInfo[sptPara - 1][curMatch[2]].progress[i];
 			// An event counts as a scored goal when index 4 is 1 and index 5 is 0. Index 0 is the
 			// minute, 1 the player and 2 the team.
-			if (test[4] == 1 && test[5] == 0)
+			if (aProgress[4] == 1 && aProgress[5] == 0)
 			{
-				if (test[2] == curMatch[0])
+				if (aProgress[2] == curMatch[0])
 				{
 					goal1++;
 				}
@@ -555,15 +555,15 @@ public partial class Menu : MonoBehaviour
 					goal2++;		
 				}
 				TickerItem t1 = new TickerItem();
-				t1.lfn = test[0] + ". Min.";
-				t1.team = test[2];
+				t1.lfn = aProgress[0] + ". Min.";
+				t1.team = aProgress[2];
 				t1.stand = goal1 + ":" + goal2;
-				t1.info = team.listTeam[test[2]].playerList[test[1]].name;
-				t1.pos = Data.posName[team.listTeam[test[2]].playerList[test[1]].pos, language];
+				t1.info = team.listTeam[aProgress[2]].playerList[aProgress[1]].name;
+				t1.pos = Data.posName[team.listTeam[aProgress[2]].playerList[aProgress[1]].pos, language];
 				listMatchData.Add(t1);
 			}	
 			// Every progress event counts toward possession, not just goals.
-			if (test[2] == curMatch[0])
+			if (aProgress[2] == curMatch[0])
 			{
 				gameShare[0] += 1;
 			}
@@ -575,10 +575,10 @@ public partial class Menu : MonoBehaviour
 		
 		for (int i = 0; i < stat.listStatInfo[sptPara - 1][curMatch[2]].progressVerl.Count; i++)
 		{
-			int[] test = stat.listStatInfo[sptPara - 1][curMatch[2]].progressVerl[i];
-			if (test[4] == 1 && test[5] == 0)
+			int[] aProgress = stat.listStatInfo[sptPara - 1][curMatch[2]].progressVerl[i];
+			if (aProgress[4] == 1 && aProgress[5] == 0)
 			{
-				if (test[2] == curMatch[0])
+				if (aProgress[2] == curMatch[0])
 				{
 					goal1++;
 				}
@@ -587,14 +587,14 @@ public partial class Menu : MonoBehaviour
 					goal2++;
 				}
 				TickerItem t1 = new TickerItem();
-				t1.lfn = test[0] + ". Min.";
-				t1.team = test[2];
+				t1.lfn = aProgress[0] + ". Min.";
+				t1.team = aProgress[2];
 				t1.stand = goal1 + ":" + goal2;
-				t1.info = team.listTeam[test[2]].playerList[test[1]].name;
-				t1.pos = Data.posName[team.listTeam[test[2]].playerList[test[1]].pos, language];
+				t1.info = team.listTeam[aProgress[2]].playerList[aProgress[1]].name;
+				t1.pos = Data.posName[team.listTeam[aProgress[2]].playerList[aProgress[1]].pos, language];
 				listMatchData.Add(t1);
 			}
-			if (test[2] == curMatch[0])
+			if (aProgress[2] == curMatch[0])
 			{
 				gameShare[0] += 1;
 			}
@@ -608,10 +608,10 @@ public partial class Menu : MonoBehaviour
 		// labelled with the kick number instead of a minute.
 		for (int i = 0; i < stat.listStatInfo[sptPara - 1][curMatch[2]].elfmeter.Count; i++)
 		{
-			int[] test = stat.listStatInfo[sptPara - 1][curMatch[2]].elfmeter[i];
-			if (test[4] == 1 && test[5] == 0)
+			int[] aElfmeter = stat.listStatInfo[sptPara - 1][curMatch[2]].elfmeter[i];
+			if (aElfmeter[4] == 1 && aElfmeter[5] == 0)
 			{
-				if (test[2] == curMatch[0])
+				if (aElfmeter[2] == curMatch[0])
 				{
 					goal1++;
 				}
@@ -620,11 +620,11 @@ public partial class Menu : MonoBehaviour
 					goal2++;
 				}
 				TickerItem t1 = new TickerItem();
-				t1.lfn = test[0] + ".";
-				t1.team = test[2];
+				t1.lfn = aElfmeter[0] + ".";
+				t1.team = aElfmeter[2];
 				t1.stand = goal1 + ":" + goal2;
-				t1.info = team.listTeam[test[2]].playerList[test[1]].name;
-				t1.pos = Data.posName[team.listTeam[test[2]].playerList[test[1]].pos, language];
+				t1.info = team.listTeam[aElfmeter[2]].playerList[aElfmeter[1]].name;
+				t1.pos = Data.posName[team.listTeam[aElfmeter[2]].playerList[aElfmeter[1]].pos, language];
 				listMatchData.Add(t1);
 			}	
 		}				
@@ -825,13 +825,13 @@ public partial class Menu : MonoBehaviour
 	
 		team = new Team();		
 		
-		int iii = 0;
-		// Sixteen teams are split into groups of four. iii goes up after every fourth team, giving
+		int gruppe = 0;
+		// Sixteen teams are split into groups of four. gruppe goes up after every fourth team, giving
 		// groups 0 to 3.
 		for (int i = 0; i < 16; i++)
 		{
-			team.AddTeam(i, iii, Data.teamData[i, 0], Data.teamData[i, 1]);
-			if (i % 4 == 3) iii += 1;
+			team.AddTeam(i, gruppe, Data.teamData[i, 0], Data.teamData[i, 1]);
+			if (i % 4 == 3) gruppe += 1;
 		}
 		
 		int c = 0;
@@ -934,10 +934,10 @@ public partial class Menu : MonoBehaviour
 		// Aufstellung wird gemixt
 		// hier findet Vorauswahl statt
 		
-		int[] testPlayer = new int[11];
+		int[] shuffled = new int[11];
 		for (int i = 0; i < 11; i++)
 		{
-			testPlayer[i] = team.listTeam[curTeam].playerActive[curForm, i];
+			shuffled[i] = team.listTeam[curTeam].playerActive[curForm, i];
 		}
 		// Twenty random swaps shuffle the starting eleven. Three players then get a fitness
 		// question and two get a morale question, and each of the five is a different player. One
@@ -946,32 +946,32 @@ public partial class Menu : MonoBehaviour
 		{
 			int ii = UnityEngine.Random.Range(0, 11);
 			int iii = UnityEngine.Random.Range(0, 11);
-			int temp = testPlayer[ii];
-			testPlayer[ii] = testPlayer[iii];
-			testPlayer[iii] = temp;
+			int temp = shuffled[ii];
+			shuffled[ii] = shuffled[iii];
+			shuffled[iii] = temp;
 		}
 		
 		// 3
-		team.listTeam[curTeam].playerList[testPlayer[0]].answer = GetQuestionFit();
-		team.listTeam[curTeam].playerList[testPlayer[0]].display = 1; // Fit
-		team.listTeam[curTeam].playerList[testPlayer[0]].fit = 1; // Spieler ist fit --> Pfeil nach oben !!
+		team.listTeam[curTeam].playerList[shuffled[0]].answer = GetQuestionFit();
+		team.listTeam[curTeam].playerList[shuffled[0]].display = 1; // Fit
+		team.listTeam[curTeam].playerList[shuffled[0]].fit = 1; // Spieler ist fit --> Pfeil nach oben !!
 		
-		team.listTeam[curTeam].playerList[testPlayer[1]].answer = GetQuestionFit();
-		team.listTeam[curTeam].playerList[testPlayer[1]].display = 1; // Fit
-		team.listTeam[curTeam].playerList[testPlayer[1]].fit = 1; // Spieler ist fit --> Pfeil nach oben !!
+		team.listTeam[curTeam].playerList[shuffled[1]].answer = GetQuestionFit();
+		team.listTeam[curTeam].playerList[shuffled[1]].display = 1; // Fit
+		team.listTeam[curTeam].playerList[shuffled[1]].fit = 1; // Spieler ist fit --> Pfeil nach oben !!
 	
-		team.listTeam[curTeam].playerList[testPlayer[2]].answer = GetQuestionFit();
-		team.listTeam[curTeam].playerList[testPlayer[2]].display = 1; // Fit
-		team.listTeam[curTeam].playerList[testPlayer[2]].fit = 1; // Spieler ist fit --> Pfeil nach oben !!
+		team.listTeam[curTeam].playerList[shuffled[2]].answer = GetQuestionFit();
+		team.listTeam[curTeam].playerList[shuffled[2]].display = 1; // Fit
+		team.listTeam[curTeam].playerList[shuffled[2]].fit = 1; // Spieler ist fit --> Pfeil nach oben !!
 		
 		// 2
-		team.listTeam[curTeam].playerList[testPlayer[3]].answer = GetQuestionMoral();
-		team.listTeam[curTeam].playerList[testPlayer[3]].display = 2; // Moral
-		team.listTeam[curTeam].playerList[testPlayer[3]].moral = 1;
+		team.listTeam[curTeam].playerList[shuffled[3]].answer = GetQuestionMoral();
+		team.listTeam[curTeam].playerList[shuffled[3]].display = 2; // Moral
+		team.listTeam[curTeam].playerList[shuffled[3]].moral = 1;
 		
-		team.listTeam[curTeam].playerList[testPlayer[4]].answer = GetQuestionMoral();
-		team.listTeam[curTeam].playerList[testPlayer[4]].display = 2; // Moral
-		team.listTeam[curTeam].playerList[testPlayer[4]].moral = 1;
+		team.listTeam[curTeam].playerList[shuffled[4]].answer = GetQuestionMoral();
+		team.listTeam[curTeam].playerList[shuffled[4]].display = 2; // Moral
+		team.listTeam[curTeam].playerList[shuffled[4]].moral = 1;
 
 		int r = reserve[curForm, UnityEngine.Random.Range(0, 7)];
 		team.listTeam[curTeam].playerList[r].answer = GetQuestionMoral();
@@ -983,24 +983,24 @@ public partial class Menu : MonoBehaviour
 	public int[] GetQuestionFit()
 	{
 		int[] re = new int[5];
-		int[] sortCall = new int[]{0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17}; // zufällige Frage gewählt wird
+		int[] questions = new int[]{0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17}; // zufällige Frage gewählt wird
 		for (int i = 0; i < 20; i++)
 		{
-			int ii = UnityEngine.Random.Range(0, sortCall.Length);
-			int iii = UnityEngine.Random.Range(0, sortCall.Length);
-			int temp = sortCall[ii];
-			sortCall[ii] = sortCall[iii];
-			sortCall[iii] = temp;
+			int ii = UnityEngine.Random.Range(0, questions.Length);
+			int iii = UnityEngine.Random.Range(0, questions.Length);
+			int temp = questions[ii];
+			questions[ii] = questions[iii];
+			questions[iii] = temp;
 		}
-		int tt2 = UnityEngine.Random.Range(0, 3);
-		re[0] = sortCall[0];
-		re[1] = sortCall[1];
-		re[2] = sortCall[2];
-		re[4] = sortCall[tt2];
+		int pick = UnityEngine.Random.Range(0, 3);
+		re[0] = questions[0];
+		re[1] = questions[1];
+		re[2] = questions[2];
+		re[4] = questions[pick];
 		string[] s = Data.antwortFit[re[4], 2].Split(','); // richtige Antwort
-		tt2 = UnityEngine.Random.Range(0, s.Length);
+		pick = UnityEngine.Random.Range(0, s.Length);
 		// int.Parse throws if an entry is not a plain integer.
-		re[3] = int.Parse(s[tt2]);
+		re[3] = int.Parse(s[pick]);
 		return re;
 	}
 	
@@ -1008,24 +1008,24 @@ public partial class Menu : MonoBehaviour
 	public int[] GetQuestionMoral()
 	{
 		int[] re = new int[5];
-		int[] sortCall = new int[]{0, 1, 2, 3, 4, 5, 6}; // zufällige Frage gewählt wird
+		int[] questions = new int[]{0, 1, 2, 3, 4, 5, 6}; // zufällige Frage gewählt wird
 		for (int i = 0; i < 20; i++)
 		{
-			int ii = UnityEngine.Random.Range(0, sortCall.Length);
-			int iii = UnityEngine.Random.Range(0, sortCall.Length);
-			int temp = sortCall[ii];
-			sortCall[ii] = sortCall[iii];
-			sortCall[iii] = temp;
+			int ii = UnityEngine.Random.Range(0, questions.Length);
+			int iii = UnityEngine.Random.Range(0, questions.Length);
+			int temp = questions[ii];
+			questions[ii] = questions[iii];
+			questions[iii] = temp;
 		}
 		
-		int tt2 = UnityEngine.Random.Range(0, 3);
-		re[0] = sortCall[0];
-		re[1] = sortCall[1];
-		re[2] = sortCall[2];
-		re[4] = sortCall[tt2];
+		int pick = UnityEngine.Random.Range(0, 3);
+		re[0] = questions[0];
+		re[1] = questions[1];
+		re[2] = questions[2];
+		re[4] = questions[pick];
 		string[] s = Data.antwortMoral[re[4], 2].Split(','); // richtige Antwort
-		tt2 = UnityEngine.Random.Range(0, s.Length);
-		re[3] = int.Parse(s[tt2]);
+		pick = UnityEngine.Random.Range(0, s.Length);
+		re[3] = int.Parse(s[pick]);
 		
 		return re;
 	}

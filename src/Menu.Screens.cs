@@ -144,7 +144,7 @@ public partial class Menu : MonoBehaviour
 			// Next-match button: a numbered matchday for 0-2, then a round label for 3 and 4. For
 			// spt 5 the label depends on which match of the last day the player is in.
 			if (spt < 6) {
-				string label = ((spt + 1)) + ". " + Data.btnLabel [7, language];
+				string label = (spt + 1) + ". " + Data.btnLabel [7, language];
 				if (spt == 3)
 					label = Data.btnLabel [17, language];
 				else if (spt == 4)
@@ -961,7 +961,7 @@ public partial class Menu : MonoBehaviour
 		// Ergebnisse am Spieltag
 		else if (status == 53) {
 			// Days 4-6 use round labels. Days 1-3 show "n. matchday".
-			string label = ((sptPara)) + ". " + Data.btnLabel [7, language];
+			string label = sptPara + ". " + Data.btnLabel [7, language];
 			if (sptPara == 4)
 				label = Data.btnLabel [17, language];
 			else if (sptPara == 5)
@@ -1292,7 +1292,7 @@ public partial class Menu : MonoBehaviour
 				// curMatch[0] = -1 means the coach's team has no match on this day, so the
 				// eliminated screen with the podium is shown instead.
 				if (curMatch [0] != -1) {
-					string label = ((spt + 1)) + ". " + Data.btnLabel [7, language];
+					string label = (spt + 1) + ". " + Data.btnLabel [7, language];
 					if (spt == 3)
 						label = Data.btnLabel [17, language];
 					else if (spt == 4)
@@ -1965,7 +1965,7 @@ public partial class Menu : MonoBehaviour
 			}	
 		} else if (status == 10) {
 			int vert = 0;
-			GUI.Label (new Rect (width * 0f, startPos, width * 1, iFontSize), ((spt)) + ". " + Data.btnLabel [7, language], styleTab2);
+			GUI.Label (new Rect (width * 0f, startPos, width * 1, iFontSize), spt + ". " + Data.btnLabel [7, language], styleTab2);
 			vert++;
 			for (int i = 0; i < stat.listStatInfo [spt - 1].Count; i++) {
 				GUI.Label (new Rect (width * 0, (startPos + vert * iFontSize), width * 0.4f, iFontSize), Data.teamName [team.listTeam [stat.listStatInfo [spt - 1] [i].team1].id, language], styleTab1);
@@ -2276,7 +2276,7 @@ public partial class Menu : MonoBehaviour
 				// would split it when the string is loaded again.
 				for (int i = 0; i < Data.privateList.Length; i++) {
 					if (i == 0) {
-						tmp += string.Empty + Data.privateList [i];
+						tmp += Data.privateList [i];
 					} else {
 						tmp += "," + Data.privateList [i];
 					}

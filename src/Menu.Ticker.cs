@@ -485,8 +485,8 @@ public partial class Menu : MonoBehaviour {
 	/// </summary>
 	public void ShareText(string text)
 	{
-		NativeShare touchPad = new NativeShare();
- 		touchPad.Share(text, "imagePath", "url", "subject");
+		NativeShare nativeShare = new NativeShare();
+ 		nativeShare.Share(text, "imagePath", "url", "subject");
 	
 	}
 	

@@ -121,13 +121,13 @@ public partial class Menu : MonoBehaviour
     public bool advActive;
     public AniMatch aniScript;
     public Vector3 fieldScale;
-    private float testDelta;
-    private float testDelta2;
-    private int testDeltaDir;
+    private float scrollDelta;
+    private float scrollSpeed;
+    private int scrollDir;
     private bool taste;
     private float scrollStart;
     private float scrollHight;
-    private float hhh;
+    private float screenHeight;
     private int teamRet;
     private Color oldColor;
     private int startFinalCnt;
@@ -201,7 +201,7 @@ public partial class Menu : MonoBehaviour
     {
         Screen.sleepTimeout = SleepTimeout.NeverSleep;
         Data.proVersion = proVersion;
-        hhh = Screen.height;
+        screenHeight = Screen.height;
         hs = GetComponent<HighScore>();
         animator = field.GetComponent<Animator>();
         aniScript = field.GetComponent<AniMatch>();
@@ -399,13 +399,13 @@ public partial class Menu : MonoBehaviour
     void Update()
     {
         // Only the first touch scrolls, and only while it lies inside the scroll band; touch y
-        // counts from the bottom, so hhh - y converts it to a top-down offset.
+        // counts from the bottom, so screenHeight - y converts it to a top-down offset.
         if (Input.touchCount > 0)
         {
             Touch firstTouch = Input.touches[0];
             if (firstTouch.phase == TouchPhase.Moved
-                && hhh - firstTouch.position.y > scrollStart
-                && hhh - firstTouch.position.y < scrollStart + scrollHight)
+                && screenHeight - firstTouch.position.y > scrollStart
+                && screenHeight - firstTouch.position.y < scrollStart + scrollHight)
             {
                 // Scales the finger movement by frame time over touch time so the scroll speed
                 // does not depend on frame rate; a zero or undefined ratio falls back to 1.
@@ -416,22 +416,22 @@ public partial class Menu : MonoBehaviour
                 }
                 Vector2 delta = firstTouch.deltaPosition * speedFactor;
                 scrollPosition.y += delta.y;
-                testDelta = delta.y;
-                testDeltaDir = testDelta > 0f ? 1 : -1;
-                testDelta2 = Mathf.Abs(delta.y);
+                scrollDelta = delta.y;
+                scrollDir = scrollDelta > 0f ? 1 : -1;
+                scrollSpeed = Mathf.Abs(delta.y);
             }
         }
-        else if (testDelta2 > 0f)
+        else if (scrollSpeed > 0f)
         {
-            if (testDeltaDir == 1)
+            if (scrollDir == 1)
             {
-                scrollPosition.y += testDelta2;
+                scrollPosition.y += scrollSpeed;
             }
-            else if (testDeltaDir == -1)
+            else if (scrollDir == -1)
             {
-                scrollPosition.y -= testDelta2;
+                scrollPosition.y -= scrollSpeed;
             }
-            testDelta2 -= 200f * Time.deltaTime;
+            scrollSpeed -= 200f * Time.deltaTime;
         }
 
         // A countdown drives the slide-in of a screen: startPosSlide is walked from its last entry

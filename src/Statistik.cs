@@ -93,8 +93,8 @@ public class Statistik
 			if(menu.spt == 5) zahl = 0 + cntList;
 			else if(menu.spt == 4) zahl = 2 + cntList;
 			else if(menu.spt == 3) zahl = 4 + cntList;
-			string[] sVertrag = Data.finalTermin[zahl,0].Split(new char[]{'|'});
-			stadionTemp = int.Parse(sVertrag[2]);
+			string[] sTermin = Data.finalTermin[zahl,0].Split(new char[]{'|'});
+			stadionTemp = int.Parse(sTermin[2]);
 		}
 		else
 		{
@@ -112,8 +112,8 @@ public class Statistik
 						break;
 					}
 				}
-				string[] sVertrag = Data.groupTermin[zahl,0].Split(new char[]{'|'});
-				stadionTemp = int.Parse(sVertrag[2]);
+				string[] sTermin = Data.groupTermin[zahl,0].Split(new char[]{'|'});
+				stadionTemp = int.Parse(sTermin[2]);
 			}
 		}
 		info.stadion = stadionTemp;

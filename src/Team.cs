@@ -130,14 +130,14 @@ public class Team
 	}
 
 	// ********************
-	public void AddPlayer(int team, string name, int data0, int data1)
+	public void AddPlayer(int team, string name, int pos, int nr)
 	{
 		// team must be an index already created by AddTeam; the player's index in playerList is
 		// its order of adding, which is what playerActive and reserve arrays hold.
 		PlayerInfo newPlayer = new PlayerInfo();
 		newPlayer.team = team;
-		newPlayer.pos = data0;
-		newPlayer.nr = data1;
+		newPlayer.pos = pos;
+		newPlayer.nr = nr;
 		newPlayer.name = name;
 		newPlayer.goals = 0;
 		newPlayer.moral = 0;
@@ -309,7 +309,7 @@ public class Team
 					{
 						// Truncated: holdSum 3 and notHoldSum 4 give (100/7)*3 ≈ 42.86, stored as
 						// 42.
-						listTeam[i].playerList[j].holdPercent = (int)((100f / (float)ges) * listTeam[i].playerList[j].holdSum);
+						listTeam[i].playerList[j].holdPercent = (int)((100f / ges) * listTeam[i].playerList[j].holdSum);
 					}
 					listPlayer.Add(listTeam[i].playerList[j]);
 				}
@@ -613,14 +613,14 @@ public class Team
 		// -1 for each reserve with the same pos, more power and yellow 0. The result runs from 11
 		// down to negative values; a matching starter with two stronger eligible reserves in his
 		// pos nets -1. reserve should come from CreateReserve for the same row.
-		int plankt = 0;		
+		int punkte = 0;		
 		for(int m=0; m<11; m++)
 		{
 			int id = listTeam[team].playerActive[curForm, m];
 			
 			if(listTeam[team].playerList[id].pos == Data.optiNomi[curForm,m])
 			{
-				plankt++;
+				punkte++;
 			}
 			
 			// *** SEARCH BACKUP:
@@ -628,12 +628,12 @@ public class Team
 			{
 				if(listTeam[team].playerList[id].pos == listTeam[team].playerList[reserve[r]].pos && this.GetPlayerPower(team, id) < this.GetPlayerPower(team, reserve[r]) && listTeam[team].playerList[reserve[r]].yellow == 0)
 				{
-					plankt --;
+					punkte --;
 				}
 			}
 			
 		}
-		return plankt;
+		return punkte;
 	}
 	
 	// ********************
@@ -645,86 +645,86 @@ public class Team
 
 
 	// ********************
-	public int GetNomiOk(int as1, int as2)
+	public int GetNomiOk(int form, int gegnerForm)
 	{
-		// as2 works in pairs {0,1}, {2,4} and {3,5}, and each as1 from 0 to 5 gives each pair 100,
-		// 75 or 50; as1 3 with as2 1 gives 100. as1 0 and 1 share one mapping, and values outside
-		// 0 to 5 fall through to 0.
-		int plankt = 0;
-		if(as1 == 5 && as2 == 1 || as1 == 5 && as2 == 0)
+		// gegnerForm works in pairs {0,1}, {2,4} and {3,5}, and each form from 0 to 5 gives each
+		// pair 100, 75 or 50; form 3 with gegnerForm 1 gives 100. form 0 and 1 share one mapping,
+		// and values outside 0 to 5 fall through to 0.
+		int punkte = 0;
+		if(form == 5 && gegnerForm == 1 || form == 5 && gegnerForm == 0)
 		{
-			plankt = 100;
+			punkte = 100;
 		}
-		else if(as1 == 5 && as2 == 4 || as1 == 5 && as2 == 2)
+		else if(form == 5 && gegnerForm == 4 || form == 5 && gegnerForm == 2)
 		{
-			plankt = 50;
+			punkte = 50;
 		}
-		else if(as1 == 5 && as2 == 3 || as1 == 5 && as2 == 5)
+		else if(form == 5 && gegnerForm == 3 || form == 5 && gegnerForm == 5)
 		{
-			plankt = 75;
+			punkte = 75;
 		}
-		else if(as1 == 4 && as2 == 5 || as1 == 4 && as2 == 3)
+		else if(form == 4 && gegnerForm == 5 || form == 4 && gegnerForm == 3)
 		{
-			plankt = 100;
+			punkte = 100;
 		}
-		else if(as1 == 4 && as2 == 0 || as1 == 4 && as2 == 1)
+		else if(form == 4 && gegnerForm == 0 || form == 4 && gegnerForm == 1)
 		{
-			plankt = 50;
+			punkte = 50;
 		}
-		else if(as1 == 4 && as2 == 2 || as1 == 4 && as2 == 4)
+		else if(form == 4 && gegnerForm == 2 || form == 4 && gegnerForm == 4)
 		{
-			plankt = 75;
+			punkte = 75;
 		}
-		else if(as1 == 3 && as2 == 0 || as1 == 3 && as2 == 1)
+		else if(form == 3 && gegnerForm == 0 || form == 3 && gegnerForm == 1)
 		{
-			plankt = 100;
+			punkte = 100;
 		}
-		else if(as1 == 3 && as2 == 4 || as1 == 3 && as2 == 2)
+		else if(form == 3 && gegnerForm == 4 || form == 3 && gegnerForm == 2)
 		{
-			plankt = 50;
+			punkte = 50;
 		}
-		else if(as1 == 3 && as2 == 5 || as1 == 3 && as2 == 3)
+		else if(form == 3 && gegnerForm == 5 || form == 3 && gegnerForm == 3)
 		{
-			plankt = 75;
+			punkte = 75;
 		}
-		else if(as1 == 2 && as2 == 5 || as1 == 2 && as2 == 3)
+		else if(form == 2 && gegnerForm == 5 || form == 2 && gegnerForm == 3)
 		{
-			plankt = 100;
+			punkte = 100;
 		}
-		else if(as1 == 2 && as2 == 0 || as1 == 2 && as2 == 1)
+		else if(form == 2 && gegnerForm == 0 || form == 2 && gegnerForm == 1)
 		{
-			plankt = 50;
+			punkte = 50;
 		}
-		else if(as1 == 2 && as2 == 4 || as1 == 2 && as2 == 2)
+		else if(form == 2 && gegnerForm == 4 || form == 2 && gegnerForm == 2)
 		{
-			plankt = 75;
+			punkte = 75;
 		}
-		else if(as1 == 1 && as2 == 4 || as1 == 1 && as2 == 2)
+		else if(form == 1 && gegnerForm == 4 || form == 1 && gegnerForm == 2)
 		{
-			plankt = 100;
+			punkte = 100;
 		}
-		else if(as1 == 1 && as2 == 5 || as1 == 1 && as2 == 3)
+		else if(form == 1 && gegnerForm == 5 || form == 1 && gegnerForm == 3)
 		{
-			plankt = 50;
+			punkte = 50;
 		}
-		else if(as1 == 1 && as2 == 0 || as1 == 1 && as2 == 1)
+		else if(form == 1 && gegnerForm == 0 || form == 1 && gegnerForm == 1)
 		{
-			plankt = 75;
+			punkte = 75;
 		}
-		else if(as1 == 0 && as2 == 4 || as1 == 0 && as2 == 2)
+		else if(form == 0 && gegnerForm == 4 || form == 0 && gegnerForm == 2)
 		{
-			plankt = 100;
+			punkte = 100;
 		}
-		else if(as1 == 0 && as2 == 5 || as1 == 0 && as2 == 3)
+		else if(form == 0 && gegnerForm == 5 || form == 0 && gegnerForm == 3)
 		{
-			plankt = 50;
+			punkte = 50;
 		}
-		else if(as1 == 0 && as2 == 1 || as1 == 0 && as2 == 0)
+		else if(form == 0 && gegnerForm == 1 || form == 0 && gegnerForm == 0)
 		{
-			plankt = 75;
+			punkte = 75;
 		}
 		
-		return plankt;
+		return punkte;
 	}
 
 }
