@@ -726,7 +726,7 @@ public class Calc
     /// Advances the tournament by one step, chosen by menu.spt: 0 to 2 are group matchdays, 3
     /// quarter-finals, 4 semi-finals and 5 the final games. emModus 2 plays a single match instead.
     /// </summary>
-    public void TestBerechnung()
+    public void SpieltagBerechnung()
     {
         if (menu.emModus == 2)
         {

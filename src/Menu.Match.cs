@@ -917,7 +917,7 @@ public partial class Menu : MonoBehaviour
 		}
 		
 		// Reserve anpassen
-		int[] re = new int[7];		
+		int[] re;
 		// Builds the 7-player reserve for each of the six formations.
 		for (int i = 0; i < 6; i++)
 		{

@@ -1320,13 +1320,10 @@ public partial class Menu : MonoBehaviour
 						SetCurForm ();
 					}
 					float SettingSwitchHight = startPos + 3 * iFontSize + iFontSize * 0.1f;
-					float sizeScale = 1.0f;
-					float sizeRectWidth = Screen.width * 1.0f;
-					float sizeRectHeight = sizeRectWidth * sizeScale;
-					sizeRectWidth = Screen.width;
+					float sizeRectWidth = Screen.width;
 					// The pitch area is 8.8 rows tall at full width. Player slots are a tenth of
 					// its width and height.
-					sizeRectHeight = iFontSize * 8.8f;
+					float sizeRectHeight = iFontSize * 8.8f;
 					float sizeButtonWidth = sizeRectWidth * 0.1f;
 					float sizeButtonHeight = sizeRectHeight * 0.1f;
 					myStyle.fontSize = (int)(sizeRectHeight * 0.035f);
@@ -1511,7 +1508,6 @@ public partial class Menu : MonoBehaviour
 			float startgrafikPos = startPos;
 			myStyle.normal.background = stadion;
 			GUI.Label (new Rect (0, startgrafikPos, width, 7 * iFontSize), string.Empty, myStyle);
-			startgrafikPos = startPos;
 			GUI.Label (new Rect (width * 0f, startgrafikPos, width * 0.1f, iFontSize), string.Empty, styleTab1);
 			GUI.Label (new Rect (width * 0.9f, startgrafikPos, width * 0.1f, iFontSize), string.Empty, styleTab1);
 			GUI.Label (new Rect (width * 0.1f, startgrafikPos, width * 0.35f, iFontSize), Data.teamName [curMatch [0], language], styleTab1);
@@ -1587,7 +1583,7 @@ public partial class Menu : MonoBehaviour
 
 				// The day is calculated before the ticker is built. sptPara is taken after the
 				// calculation, and later screens read that day as listStatInfo[sptPara - 1].
-				calc.TestBerechnung ();
+				calc.SpieltagBerechnung ();
 				sptPara = spt;
 				CreateTicker ();
 				goal1 = 0;
@@ -1911,7 +1907,7 @@ public partial class Menu : MonoBehaviour
 					int[] oppMatch=team.GetOpponents (curTeam,spt);
 					if (oppMatch[0] == -1 && spt < 6) {
 						for (int i = spt; i < 6; i++) {
-							calc.TestBerechnung ();
+							calc.SpieltagBerechnung ();
 						}
 					}
 				}
@@ -2030,15 +2026,15 @@ public partial class Menu : MonoBehaviour
 					vibra = false;
 				}
 			}
-			if (GUI.Button (new Rect (width * 0.03f, startPos + 5 * iFontSize, width - 0.06f * width, iFontSize), Data.btnLabel [89, language] + " " + aDebugTime [debugTime] + "s", myStyleBtn)) {
-				// Cycles through aDebugTime and wraps to the first entry after the last. The
+			if (GUI.Button (new Rect (width * 0.03f, startPos + 5 * iFontSize, width - 0.06f * width, iFontSize), Data.btnLabel [89, language] + " " + aTimerSpeed [timerSpeedIndex] + "s", myStyleBtn)) {
+				// Cycles through aTimerSpeed and wraps to the first entry after the last. The
 				// chosen value becomes the ticker speed.
-				if (debugTime < (aDebugTime.Length - 1)) {
-					debugTime++;
+				if (timerSpeedIndex < (aTimerSpeed.Length - 1)) {
+					timerSpeedIndex++;
 				}
 				else
-					debugTime = 0;
-				timerSpeed=aDebugTime [debugTime];
+					timerSpeedIndex = 0;
+				timerSpeed=aTimerSpeed [timerSpeedIndex];
 			}
 			if (GUI.Button (new Rect (width * 0.03f, startPos + 7 * iFontSize, width - 0.06f * width, iFontSize), Data.btnLabel [44, language], myStyleBtn)) {
 				scrollPosition = Vector2.zero;

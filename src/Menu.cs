@@ -167,10 +167,10 @@ public partial class Menu : MonoBehaviour
     private int btnAtmo = 95;
     private int btnMusic = 95;
     private int btnVibra = 95;
-    private int debugTime = 2;
+    private int timerSpeedIndex = 2;
     private float timerSpeed = 0.5f;
     public bool powerEcht = true;
-    private float[] aDebugTime = new float[] { 1f, 0.7f, 0.5f, 0.2f, 0f };
+    private float[] aTimerSpeed = new float[] { 1f, 0.7f, 0.5f, 0.2f, 0f };
     public Vector2 scrollPos = Vector2.zero;
     private int[] startPosSlide = new int[] { 0, 1, 2, 4, 8, 16, 32, 64, 128, 256 };
     private int[] startPosFinal = new int[]

@@ -15,7 +15,7 @@ public class RegressionTests
 		Play.ToMainMenu();
 		for (int day = 0; day < days; day++)
 		{
-			menu.calc.TestBerechnung();
+			menu.calc.SpieltagBerechnung();
 		}
 		return menu;
 	}
@@ -81,7 +81,7 @@ public class RegressionTests
 				Assert.Equal(Play.Label(20) + " - " + round[day - 3], Engine.widgets[0].text);
 				Play.Click(Play.Label(21));
 			}
-			menu.calc.TestBerechnung();
+			menu.calc.SpieltagBerechnung();
 		}
 	}
 
@@ -167,7 +167,7 @@ public class RegressionTests
 	{
 		Menu menu = Play.Start();
 		Play.ToMainMenu();
-		menu.calc.TestBerechnung();
+		menu.calc.SpieltagBerechnung();
 		Assert.Contains(Data.directMatrix.Cast<int>(), d => d != 0);
 		Play.Click(Play.Label(6));
 		Play.Click(Play.Label(44));
@@ -182,7 +182,7 @@ public class RegressionTests
 		SceneCards(1);
 		List<Team.PlayerInfo> players = menu.team.listTeam.SelectMany(t => t.playerList).ToList();
 		players.ForEach(p => p.yellow = 1);
-		menu.calc.TestBerechnung();
+		menu.calc.SpieltagBerechnung();
 		Assert.Contains(players, p => p.redSum == 1);
 		Assert.All(players.Where(p => p.redSum == 1), p => Assert.Equal(2, p.yellow));
 	}
@@ -194,7 +194,7 @@ public class RegressionTests
 		Play.ToMainMenu(56);
 		for (int day = 0; day < 3; day++)
 		{
-			menu.calc.TestBerechnung();
+			menu.calc.SpieltagBerechnung();
 		}
 		Assert.Equal(new int[4], Data.coachData.Skip(6).Take(4));
 		Assert.Equal(new int[4], Data.curCoachData.Skip(6).Take(4));
@@ -230,7 +230,7 @@ public class RegressionTests
 		Menu menu = TournamentPlayed(days: 3);
 		SceneCards(1);
 		Data.erg = Enumerable.Range(0, 11).Select(_ => new[] { "1:1" }).ToArray();
-		menu.calc.TestBerechnung();
+		menu.calc.SpieltagBerechnung();
 		int match = menu.stat.listStatInfo[3].FindIndex(m => m.progressVerl.Any(e => e[5] != 0));
 		int[] card = menu.stat.listStatInfo[3][match].progressVerl.First(e => e[5] != 0);
 		Play.Click(Play.Label(1));
